@@ -30,11 +30,11 @@ namespace RetailApp
 	
 	if (Primitive.ConvertToBoolean(num1 < num2))
 	{
-		TextWindow.Write(num1 + (Primitive)" is the lower of the two numbers.");
+		TextWindow.Write(num1 + " is the lower of the two numbers.");
 	}
 	if (Primitive.ConvertToBoolean(num1 > num2))
 	{
-		TextWindow.Write(num2 + (Primitive)" is the lower of the two numbers.");
+		TextWindow.Write(num2 + " is the lower of the two numbers.");
 	}
 	
 	TextWindow.PauseIfVisible();
